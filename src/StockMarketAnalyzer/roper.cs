@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using StockMarketAnalyzer;
+using StockMarketAnalyzer.VallaBex;
+
+namespace StockMarketAnalyzer
+{
+
+
+    /// <summary>
+    /// Holds the shared worker queues that consume incoming ticks.
+    /// </summary>
+    public static class roper
+    {
+
+        public static List<AsyncConsumerQueue<Ticks>> workers = new List<AsyncConsumerQueue<Ticks>>();
+
+    }
+}
