@@ -24,6 +24,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~2;
         }
 
+        /// <summary>Field number for the "ORGCLORDID" field.</summary>
+        public const int ORGCLORDIDFieldNumber = 109;
+        private string oRGCLORDID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string ORGCLORDID {
             // A null backing field means unset. The getter then returns the declared default
@@ -49,6 +52,9 @@ namespace OMSPROTOS {
             oRGCLORDID_ = null;
         }
 
+        /// <summary>Field number for the "FIXREMARKS" field.</summary>
+        public const int FIXREMARKSFieldNumber = 110;
+        private string fIXREMARKS_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string FIXREMARKS {
             get { return fIXREMARKS_ ?? FIXREMARKSDefaultValue; }
@@ -67,6 +73,9 @@ namespace OMSPROTOS {
             fIXREMARKS_ = null;
         }
 
+        /// <summary>Field number for the "AMO" field.</summary>
+        public const int AMOFieldNumber = 111;
+        private bool aMO_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public bool AMO {
             // While bit 4 is clear, the getter returns AMODefaultValue whatever aMO_ holds. This
@@ -90,6 +99,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~4;
         }
 
+        /// <summary>Field number for the "AUNUM" field.</summary>
+        public const int AUNUMFieldNumber = 112;
+        private int aUNUM_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public int AUNUM {
             // AUNUM presence is bit 8 of _hasBits2.
@@ -110,6 +122,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~8;
         }
 
+        /// <summary>Field number for the "SRCUSERID" field.</summary>
+        public const int SRCUSERIDFieldNumber = 113;
+        private string sRCUSERID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string SRCUSERID {
             get { return sRCUSERID_ ?? SRCUSERIDDefaultValue; }
@@ -128,6 +143,9 @@ namespace OMSPROTOS {
             sRCUSERID_ = null;
         }
 
+        /// <summary>Field number for the "LOCID" field.</summary>
+        public const int LOCIDFieldNumber = 114;
+        private int lOCID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public int LOCID {
             // LOCID presence is bit 16 of _hasBits2.
@@ -148,6 +166,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~16;
         }
 
+        /// <summary>Field number for the "SPREADTRADINGSYMBOL" field.</summary>
+        public const int SPREADTRADINGSYMBOLFieldNumber = 115;
+        private string sPREADTRADINGSYMBOL_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string SPREADTRADINGSYMBOL {
             get { return sPREADTRADINGSYMBOL_ ?? SPREADTRADINGSYMBOLDefaultValue; }
@@ -166,6 +187,9 @@ namespace OMSPROTOS {
             sPREADTRADINGSYMBOL_ = null;
         }
 
+        /// <summary>Field number for the "ScripupdateSpread" field.</summary>
+        public const int ScripupdateSpreadFieldNumber = 116;
+        private global::OMSPROTOS.scripupdate ScripupdateSpread_;
         /// <summary>
         /// The sub-message has no has-bit; null in ScripupdateSpread_ is the only unset state.
         /// </summary>
@@ -189,6 +213,9 @@ namespace OMSPROTOS {
             ScripupdateSpread_ = null;
         }
 
+        /// <summary>Field number for the "DISCQTYLEG2" field.</summary>
+        public const int DISCQTYLEG2FieldNumber = 117;
+        private long dISCQTYLEG2_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public long DISCQTYLEG2 {
             // DISCQTYLEG2, LEG3 and LEG4 use bits 32, 64 and 128, one per leg, so clearing one
@@ -210,6 +237,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~32;
         }
 
+        /// <summary>Field number for the "DISCQTYLEG3" field.</summary>
+        public const int DISCQTYLEG3FieldNumber = 118;
+        private long dISCQTYLEG3_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public long DISCQTYLEG3 {
             get { if ((_hasBits2 & 64) != 0) { return dISCQTYLEG3_; } else { return DISCQTYLEG3DefaultValue; } }
@@ -229,6 +259,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~64;
         }
 
+        /// <summary>Field number for the "DISCQTYLEG4" field.</summary>
+        public const int DISCQTYLEG4FieldNumber = 119;
+        private long dISCQTYLEG4_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public long DISCQTYLEG4 {
             get { if ((_hasBits2 & 128) != 0) { return dISCQTYLEG4_; } else { return DISCQTYLEG4DefaultValue; } }
@@ -248,6 +281,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~128;
         }
 
+        /// <summary>Field number for the "REDSUPERUSER" field.</summary>
+        public const int REDSUPERUSERFieldNumber = 120;
+        private bool rEDSUPERUSER_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public bool REDSUPERUSER {
             // REDSUPERUSER presence is bit 256 of _hasBits2.
@@ -268,6 +304,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~256;
         }
 
+        /// <summary>Field number for the "EXCHUSERINFO" field.</summary>
+        public const int EXCHUSERINFOFieldNumber = 121;
+        private string eXCHUSERINFO_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string EXCHUSERINFO {
             get { return eXCHUSERINFO_ ?? EXCHUSERINFODefaultValue; }
@@ -286,6 +325,9 @@ namespace OMSPROTOS {
             eXCHUSERINFO_ = null;
         }
 
+        /// <summary>Field number for the "BLOCKDEAL" field.</summary>
+        public const int BLOCKDEALFieldNumber = 122;
+        private bool bLOCKDEAL_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public bool BLOCKDEAL {
             // BLOCKDEAL presence is bit 512 of _hasBits2.
@@ -306,6 +348,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~512;
         }
 
+        /// <summary>Field number for the "MKTPROTECTION" field.</summary>
+        public const int MKTPROTECTIONFieldNumber = 123;
+        private double mKTPROTECTION_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public double MKTPROTECTION {
             // MKTPROTECTION presence is bit 1024 of _hasBits2. A NaN value counts as set once
@@ -327,6 +372,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~1024;
         }
 
+        /// <summary>Field number for the "ALGOID" field.</summary>
+        public const int ALGOIDFieldNumber = 124;
+        private string aLGOID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string ALGOID {
             get { return aLGOID_ ?? ALGOIDDefaultValue; }
@@ -345,6 +393,9 @@ namespace OMSPROTOS {
             aLGOID_ = null;
         }
 
+        /// <summary>Field number for the "ALGOCATEGORY" field.</summary>
+        public const int ALGOCATEGORYFieldNumber = 125;
+        private string aLGOCATEGORY_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string ALGOCATEGORY {
             get { return aLGOCATEGORY_ ?? ALGOCATEGORYDefaultValue; }
@@ -363,6 +414,9 @@ namespace OMSPROTOS {
             aLGOCATEGORY_ = null;
         }
 
+        /// <summary>Field number for the "BASKETORDERID" field.</summary>
+        public const int BASKETORDERIDFieldNumber = 126;
+        private ulong bASKETORDERID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public ulong BASKETORDERID {
             // The id fields take bits 2048, 4096, 8192 and 16384: BASKETORDERID, LINEORDERID,
@@ -385,6 +439,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~2048;
         }
 
+        /// <summary>Field number for the "LINEORDERID" field.</summary>
+        public const int LINEORDERIDFieldNumber = 127;
+        private ulong lINEORDERID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public ulong LINEORDERID {
             get { if ((_hasBits2 & 4096) != 0) { return lINEORDERID_; } else { return LINEORDERIDDefaultValue; } }
@@ -404,6 +461,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~4096;
         }
 
+        /// <summary>Field number for the "SUBLINEORDERID" field.</summary>
+        public const int SUBLINEORDERIDFieldNumber = 128;
+        private ulong sUBLINEORDERID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public ulong SUBLINEORDERID {
             get { if ((_hasBits2 & 8192) != 0) { return sUBLINEORDERID_; } else { return SUBLINEORDERIDDefaultValue; } }
@@ -423,6 +483,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~8192;
         }
 
+        /// <summary>Field number for the "EXCHSEQNUM" field.</summary>
+        public const int EXCHSEQNUMFieldNumber = 129;
+        private ulong eXCHSEQNUM_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public ulong EXCHSEQNUM {
             // EXCHSEQNUM is unsigned. Its values are compared as ulong and are never negative.
@@ -443,6 +506,9 @@ namespace OMSPROTOS {
             _hasBits2 &= ~16384;
         }
 
+        /// <summary>Field number for the "ORGORDSRC" field.</summary>
+        public const int ORGORDSRCFieldNumber = 130;
+        private string oRGORDSRC_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string ORGORDSRC {
             get { return oRGORDSRC_ ?? ORGORDSRCDefaultValue; }
@@ -461,6 +527,9 @@ namespace OMSPROTOS {
             oRGORDSRC_ = null;
         }
 
+        /// <summary>Field number for the "BROKERGROUP" field.</summary>
+        public const int BROKERGROUPFieldNumber = 131;
+        private string bROKERGROUP_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string BROKERGROUP {
             get { return bROKERGROUP_ ?? BROKERGROUPDefaultValue; }
@@ -479,6 +548,9 @@ namespace OMSPROTOS {
             bROKERGROUP_ = null;
         }
 
+        /// <summary>Field number for the "EXCHSEGACCTID" field.</summary>
+        public const int EXCHSEGACCTIDFieldNumber = 132;
+        private string eXCHSEGACCTID_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public string EXCHSEGACCTID {
             get { return eXCHSEGACCTID_ ?? EXCHSEGACCTIDDefaultValue; }

@@ -1,0 +1,112 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace OMSPROTOS {
+
+  /// <summary>
+  /// Margin parameters of a blu_param. Its fields are not read anywhere in the project, so none are
+  /// declared; whatever a peer sends is kept as unknown fields and written back unchanged.
+  /// </summary>
+  public sealed class blu_margin_param : pb::IMessage<blu_margin_param>, pb::IMessage, global::System.IEquatable<blu_margin_param>, pb::IDeepCloneable<blu_margin_param> {
+    private static readonly pb::MessageParser<blu_margin_param> _parser = new pb::MessageParser<blu_margin_param>(() => new blu_margin_param());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<blu_margin_param> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      // The schema is not in the project, so this message's index is not known: 67 is one
+      // that no other message uses.
+      get { return global::OMSPROTOS.OmsProtosReflection.Descriptor.MessageTypes[67]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public blu_margin_param() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public blu_margin_param(blu_margin_param other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public blu_margin_param Clone() {
+      return new blu_margin_param(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as blu_margin_param);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(blu_margin_param other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(blu_margin_param other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+        }
+      }
+    }
+
+  }
+
+}
