@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using StockMarketAnalyzer;
 using StockMarketAnalyzer.VallaBex;
+using Ticks = OMSPROTOS.marketfeed;
 
 namespace StockMarketAnalyzer
 {
