@@ -20,9 +20,8 @@ namespace VallaBex
             public string ReadFirstLine(string path, string file)
             {
                 string FirstLine = null;
-                // Path joined with a backslash, so path must not end in one; an empty file gives
-                // "".
-                using (var reader = new StreamReader(path + @"\" + file))
+                // An empty file gives "".
+                using (var reader = new StreamReader(Path.Combine(path, file)))
                 {
                     string str = reader.ReadLine();
                     FirstLine = str ?? "";

@@ -296,12 +296,12 @@ namespace VallaBex
             var fullpath = UpStores._upVM.chainOfTasks.getLog();
             if (fullpath != null && File.Exists(fullpath))
             {
-                Process.Start(fullpath);
+                Process.Start(new ProcessStartInfo(fullpath) { UseShellExecute = true });
             }
             else
             {
                 fullpath = UpConst.STR_APPLOG;
-                if (fullpath != null) Process.Start(fullpath);
+                if (fullpath != null) Process.Start(new ProcessStartInfo(fullpath) { UseShellExecute = true });
             }
         }
 

@@ -13,7 +13,7 @@ namespace VallaBex
 
         public PublishFile.PublishFileUpdate PublishFileUpdateInstance; 
 
-        private UploadRequest req = null;
+        protected UploadRequest req = null;
         private OMSPROTOS.upload_file_response upresponse = null;
 
         public PublishFile(BaseHandler next) : base(next)
