@@ -46,8 +46,9 @@ namespace VallaBex
 
         public void Connect()
         {
-            client = new TcpClient();
-            client.Connect(host, port);
+            var tcp = new TcpClient();
+            tcp.Connect(host, port);
+            client = tcp;
             stream = client.GetStream();
             new Thread(ReadLoop) { IsBackground = true, Name = "OMS connector" }.Start();
         }

@@ -37,6 +37,10 @@ namespace OmsClient.Tests
             Assert.Equal(stamp, again.GetSetting("TestValue"));
             Assert.Equal("fallback", again.GetSetting("TestEmpty"));
             Assert.Null(again.GetSetting("TestNoSuchKey"));
+
+            again.SettingsMap.Remove("TestValue");
+            again.SettingsMap.Remove("TestEmpty");
+            again.Dispose();
         }
 
         [Fact]
