@@ -61,29 +61,28 @@ namespace VallaBex
         {
             login_response response = null;
             string status = null;
-            using (var done = new ManualResetEventSlim())
+            // Not disposed: an answer that comes after the wait has given up still sets it.
+            var done = new ManualResetEventSlim();
+            try
             {
-                try
-                {
-                    if (client == null) Connect();
-                }
-                catch (SocketException ex)
-                {
-                    reason = $"The OMS server at {host}:{port} can't be reached: {ex.Message}";
-                    return null;
-                }
-                var auth = new login_auth { USERID = userId, LOGINPASSWORD = password, ACCESSTYPE = "FU" };
-                var sent = Send(LOGIN, auth, login_response.Parser, (msg, end, echo, payload) =>
-                {
-                    if (!end) { response = (login_response)msg; return; }
-                    status = Encoding.UTF8.GetString(payload);
-                    done.Set();
-                });
-                if (!sent || !done.Wait(TimeSpan.FromSeconds(30)))
-                {
-                    reason = $"The OMS server at {host}:{port} did not answer the login.";
-                    return null;
-                }
+                if (client == null) Connect();
+            }
+            catch (SocketException ex)
+            {
+                reason = $"The OMS server at {host}:{port} can't be reached: {ex.Message}";
+                return null;
+            }
+            var auth = new login_auth { USERID = userId, LOGINPASSWORD = password, ACCESSTYPE = "FU" };
+            var sent = Send(LOGIN, auth, login_response.Parser, (msg, end, echo, payload) =>
+            {
+                if (!end) { response = (login_response)msg; return; }
+                status = Encoding.UTF8.GetString(payload);
+                done.Set();
+            });
+            if (!sent || !done.Wait(TimeSpan.FromSeconds(30)))
+            {
+                reason = $"The OMS server at {host}:{port} did not answer the login.";
+                return null;
             }
             reason = status;
             return response;
