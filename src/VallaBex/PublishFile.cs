@@ -38,8 +38,9 @@ namespace VallaBex
         public override void Process(object request)
         {
             req = request as UploadRequest;
-            // A failed send reports failure, but the "Publishing File .." update below is still
-            // sent afterwards.
+            // Reported before sending: a fast answer may end the chain before the send returns.
+            if (PublishFileUpdateInstance != null)
+                PublishFileUpdateInstance("Publishing File ..", 0, 0, 0);
             if (!UpStores.appVM.Connector.SendPublishFile(
                 OnUploadCommandResponse, 
                 req.fileformat.Name, 
@@ -54,8 +55,6 @@ namespace VallaBex
                     PublishFileUpdateInstance("Publish Failed.",0,0,0);
                 UpStores.Logger.LogDebugSource("Publishing File");
             }
-            if (PublishFileUpdateInstance != null)
-                PublishFileUpdateInstance("Publishing File ..", 0, 0, 0);
         }
 
         /// <summary>
