@@ -19,8 +19,8 @@ namespace VallaBex
     }
 
     /// <summary>
-    /// One line of a PS03 position file: fields[i] is PS03 field i + 1, and fields[36] is the empty
-    /// part after the trailing comma (see ps03-layout).
+    /// One line of a PS03 position file: 36 comma-separated fields and a trailing comma. fields[i]
+    /// is PS03 field i + 1, and fields[36] is the empty part after the trailing comma.
     /// </summary>
     public class PS03Item
     {

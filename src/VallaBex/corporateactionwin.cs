@@ -8,7 +8,7 @@ using System.ComponentModel;
 
 namespace VallaBex
 {
-    public partial class CorporateActionWin : WindowBase
+    public partial class CorporateActionWin : WindowBase, INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged = delegate { };
         public void OnPropertyChanged(string name)
