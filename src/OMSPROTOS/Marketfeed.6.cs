@@ -7,10 +7,10 @@ namespace OMSPROTOS
     {
         /// <summary>Gets whether the BOOKCLOSESTARTDATE field is set</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public bool HasBOOKCLOSESTARTDATE { get { return (_hasBits5 & BIDORDERS10FieldNumber) != 0; } }
+        public bool HasBOOKCLOSESTARTDATE { get { return (_hasBits5 & 128) != 0; } }
         /// <summary>Clears the value of the BOOKCLOSESTARTDATE field</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public void ClearBOOKCLOSESTARTDATE() { _hasBits5 &= ~BIDORDERS10FieldNumber; }
+        public void ClearBOOKCLOSESTARTDATE() { _hasBits5 &= ~128; }
 
         /// <summary>
         /// Book Close End Date
