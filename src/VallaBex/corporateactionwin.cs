@@ -202,12 +202,16 @@ namespace VallaBex
             {
                 caFiles.Add(file);
             }
+            if (PositionFilePath == null)
+                return;
             ReadPS03File();
 
             // Existing and adjusted rows are paired by line order. A symbol whose two files differ
             // in row count is skipped and goes to the output unchanged.
             foreach (var file in caFiles)
             {
+                if (file.ExistingPos == null || file.AdjustedPos == null)
+                    continue;
                 var existing = ReadPositionFile(file.ExistingPos);
                 var adjusted = ReadPositionFile(file.AdjustedPos);
 
@@ -251,7 +255,7 @@ namespace VallaBex
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
-                caFiles.Clear();
+                Reset();
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
                 string[] fname = null;
                 // A single dropped positions file pulls in every *POSITIONS.* file from its
