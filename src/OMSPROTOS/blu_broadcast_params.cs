@@ -753,42 +753,41 @@ namespace OMSPROTOS {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ulong BASKETORDERID {
       // The mask here is the constant 16, which is the next free bit after 8 in _hasBits0.
-      // Changing the field-number constant would also move this presence bit.
-      get { if ((_hasBits0 & BASKETORDERIDFieldNumber) != 0) { return bASKETORDERID_; } else { return BASKETORDERIDDefaultValue; } }
+      get { if ((_hasBits0 & 16) != 0) { return bASKETORDERID_; } else { return BASKETORDERIDDefaultValue; } }
       set {
-        _hasBits0 |= BASKETORDERIDFieldNumber;
+        _hasBits0 |= 16;
         bASKETORDERID_ = value;
       }
     }
     /// <summary>Gets whether the BASKETORDERID field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasBASKETORDERID {
-      get { return (_hasBits0 & BASKETORDERIDFieldNumber) != 0; }
+      get { return (_hasBits0 & 16) != 0; }
     }
     /// <summary>Clears the value of the BASKETORDERID field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearBASKETORDERID() {
-      _hasBits0 &= ~BASKETORDERIDFieldNumber;
+      _hasBits0 &= ~16;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public uint BASKETKIDID {
       // The mask is the constant 32, the bit after 16 in _hasBits0.
-      get { if ((_hasBits0 & ORDREMARKSFieldNumber) != 0) { return bASKETKIDID_; } else { return BASKETKIDIDDefaultValue; } }
+      get { if ((_hasBits0 & 32) != 0) { return bASKETKIDID_; } else { return BASKETKIDIDDefaultValue; } }
       set {
-        _hasBits0 |= ORDREMARKSFieldNumber;
+        _hasBits0 |= 32;
         bASKETKIDID_ = value;
       }
     }
     /// <summary>Gets whether the BASKETKIDID field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasBASKETKIDID {
-      get { return (_hasBits0 & ORDREMARKSFieldNumber) != 0; }
+      get { return (_hasBits0 & 32) != 0; }
     }
     /// <summary>Clears the value of the BASKETKIDID field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearBASKETKIDID() {
-      _hasBits0 &= ~ORDREMARKSFieldNumber;
+      _hasBits0 &= ~32;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -813,21 +812,21 @@ namespace OMSPROTOS {
     public int BASKETSTATUS {
       // The mask is the constant 64, the bit after 32 in _hasBits0. The next field continues at
       // 128.
-      get { if ((_hasBits0 & SOFTREJREASONFieldNumber) != 0) { return bASKETSTATUS_; } else { return BASKETSTATUSDefaultValue; } }
+      get { if ((_hasBits0 & 64) != 0) { return bASKETSTATUS_; } else { return BASKETSTATUSDefaultValue; } }
       set {
-        _hasBits0 |= SOFTREJREASONFieldNumber;
+        _hasBits0 |= 64;
         bASKETSTATUS_ = value;
       }
     }
     /// <summary>Gets whether the BASKETSTATUS field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasBASKETSTATUS {
-      get { return (_hasBits0 & SOFTREJREASONFieldNumber) != 0; }
+      get { return (_hasBits0 & 64) != 0; }
     }
     /// <summary>Clears the value of the BASKETSTATUS field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearBASKETSTATUS() {
-      _hasBits0 &= ~SOFTREJREASONFieldNumber;
+      _hasBits0 &= ~64;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1713,61 +1712,61 @@ namespace OMSPROTOS {
     public bool TRDBUSTIND {
       // The mask is the constant 16, used here on _hasBits1. It is the bit after 8 (MNLFLSIND) in
       // that word.
-      get { if ((_hasBits1 & BASKETORDERIDFieldNumber) != 0) { return tRDBUSTIND_; } else { return TRDBUSTINDDefaultValue; } }
+      get { if ((_hasBits1 & 16) != 0) { return tRDBUSTIND_; } else { return TRDBUSTINDDefaultValue; } }
       set {
-        _hasBits1 |= BASKETORDERIDFieldNumber;
+        _hasBits1 |= 16;
         tRDBUSTIND_ = value;
       }
     }
     /// <summary>Gets whether the TRDBUSTIND field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasTRDBUSTIND {
-      get { return (_hasBits1 & BASKETORDERIDFieldNumber) != 0; }
+      get { return (_hasBits1 & 16) != 0; }
     }
     /// <summary>Clears the value of the TRDBUSTIND field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearTRDBUSTIND() {
-      _hasBits1 &= ~BASKETORDERIDFieldNumber;
+      _hasBits1 &= ~16;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public long MAXPOV {
       // The mask is the constant 32, used on _hasBits1.
-      get { if ((_hasBits1 & ORDREMARKSFieldNumber) != 0) { return mAXPOV_; } else { return MAXPOVDefaultValue; } }
+      get { if ((_hasBits1 & 32) != 0) { return mAXPOV_; } else { return MAXPOVDefaultValue; } }
       set {
-        _hasBits1 |= ORDREMARKSFieldNumber;
+        _hasBits1 |= 32;
         mAXPOV_ = value;
       }
     }
     /// <summary>Gets whether the MAXPOV field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasMAXPOV {
-      get { return (_hasBits1 & ORDREMARKSFieldNumber) != 0; }
+      get { return (_hasBits1 & 32) != 0; }
     }
     /// <summary>Clears the value of the MAXPOV field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearMAXPOV() {
-      _hasBits1 &= ~ORDREMARKSFieldNumber;
+      _hasBits1 &= ~32;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public long MAXORDQTY {
       // The mask is the constant 64, used on _hasBits1. BLOCKORDQTY continues at 128.
-      get { if ((_hasBits1 & SOFTREJREASONFieldNumber) != 0) { return mAXORDQTY_; } else { return MAXORDQTYDefaultValue; } }
+      get { if ((_hasBits1 & 64) != 0) { return mAXORDQTY_; } else { return MAXORDQTYDefaultValue; } }
       set {
-        _hasBits1 |= SOFTREJREASONFieldNumber;
+        _hasBits1 |= 64;
         mAXORDQTY_ = value;
       }
     }
     /// <summary>Gets whether the MAXORDQTY field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasMAXORDQTY {
-      get { return (_hasBits1 & SOFTREJREASONFieldNumber) != 0; }
+      get { return (_hasBits1 & 64) != 0; }
     }
     /// <summary>Clears the value of the MAXORDQTY field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearMAXORDQTY() {
-      _hasBits1 &= ~SOFTREJREASONFieldNumber;
+      _hasBits1 &= ~64;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

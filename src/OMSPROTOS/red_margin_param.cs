@@ -570,26 +570,23 @@ public sealed partial class red_margin_param : pb::IMessage<red_margin_param>, p
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public double PREMIUMFXMARGIN {
-      // The presence mask here is whatever value the UNREALIZEDEQMARGINFieldNumber constant holds,
-      // not a literal. Renumbering that field would move this field's bit as well, so Has, Clear
-      // and the getter would then test a different flag.
-      get { if ((_hasBits1 & UNREALIZEDEQMARGINFieldNumber) != 0) { return pREMIUMFXMARGIN_; } else { return PREMIUMFXMARGINDefaultValue; } }
+      get { if ((_hasBits1 & 16) != 0) { return pREMIUMFXMARGIN_; } else { return PREMIUMFXMARGINDefaultValue; } }
       set {
         // The setter and Clear must use the same mask as the getter, or Has and the returned value
         // would disagree.
-        _hasBits1 |= UNREALIZEDEQMARGINFieldNumber;
+        _hasBits1 |= 16;
         pREMIUMFXMARGIN_ = value;
       }
     }
     /// <summary>Gets whether the "PREMIUMFXMARGIN" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasPREMIUMFXMARGIN {
-      get { return (_hasBits1 & UNREALIZEDEQMARGINFieldNumber) != 0; }
+      get { return (_hasBits1 & 16) != 0; }
     }
     /// <summary>Clears the value of the "PREMIUMFXMARGIN" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearPREMIUMFXMARGIN() {
-      _hasBits1 &= ~UNREALIZEDEQMARGINFieldNumber;
+      _hasBits1 &= ~16;
     }
 
     /// <summary>
@@ -597,44 +594,40 @@ public sealed partial class red_margin_param : pb::IMessage<red_margin_param>, p
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public double PREMIUMCOMINTRADAY {
-      // The presence mask is taken from the SPANCOMMARGINFieldNumber constant, so this field's
-      // flag moves whenever that constant changes.
-      get { if ((_hasBits1 & SPANCOMMARGINFieldNumber) != 0) { return pREMIUMCOMINTRADAY_; } else { return PREMIUMCOMINTRADAYDefaultValue; } }
+      get { if ((_hasBits1 & 32) != 0) { return pREMIUMCOMINTRADAY_; } else { return PREMIUMCOMINTRADAYDefaultValue; } }
       set {
-        _hasBits1 |= SPANCOMMARGINFieldNumber;
+        _hasBits1 |= 32;
         pREMIUMCOMINTRADAY_ = value;
       }
     }
     /// <summary>Gets whether the "PREMIUMCOMINTRADAY" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasPREMIUMCOMINTRADAY {
-      get { return (_hasBits1 & SPANCOMMARGINFieldNumber) != 0; }
+      get { return (_hasBits1 & 32) != 0; }
     }
     /// <summary>Clears the value of the "PREMIUMCOMINTRADAY" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearPREMIUMCOMINTRADAY() {
-      _hasBits1 &= ~SPANCOMMARGINFieldNumber;
+      _hasBits1 &= ~32;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public double PREMIUMCOMMARGIN {
-      // The presence mask is taken from the MARGINPROTECTIONEQHLFieldNumber constant, so this
-      // field's flag depends on that constant's value.
-      get { if ((_hasBits1 & MARGINPROTECTIONEQHLFieldNumber) != 0) { return pREMIUMCOMMARGIN_; } else { return PREMIUMCOMMARGINDefaultValue; } }
+      get { if ((_hasBits1 & 64) != 0) { return pREMIUMCOMMARGIN_; } else { return PREMIUMCOMMARGINDefaultValue; } }
       set {
-        _hasBits1 |= MARGINPROTECTIONEQHLFieldNumber;
+        _hasBits1 |= 64;
         pREMIUMCOMMARGIN_ = value;
       }
     }
     /// <summary>Gets whether the "PREMIUMCOMMARGIN" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasPREMIUMCOMMARGIN {
-      get { return (_hasBits1 & MARGINPROTECTIONEQHLFieldNumber) != 0; }
+      get { return (_hasBits1 & 64) != 0; }
     }
     /// <summary>Clears the value of the "PREMIUMCOMMARGIN" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearPREMIUMCOMMARGIN() {
-      _hasBits1 &= ~MARGINPROTECTIONEQHLFieldNumber;
+      _hasBits1 &= ~64;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
