@@ -10,7 +10,7 @@ namespace VallaBex
         /// <summary>
         /// The UI thread's context, which notifications raised on other threads are sent to.
         /// </summary>
-        protected SynchronizationContext fg;
+        protected SynchronizationContext uiContext;
 
         public void OnPropertyChanged(string name)
         {

@@ -45,14 +45,14 @@ namespace VallaBex
             FormatDiscoverer fd;
             chain = fd = new FormatDiscoverer();
 
-            var val1 = new UpValidator();
-            chain.SetNextHandler(val1);
+            var validator = new UpValidator();
+            chain.SetNextHandler(validator);
 
-            var poc = new UserUploadInput();
-            val1.SetNextHandler(poc);
+            var userinput = new UserUploadInput();
+            validator.SetNextHandler(userinput);
 
             var zip = new Api.ZipHelper();
-            poc.SetNextHandler(zip);
+            userinput.SetNextHandler(zip);
 
             var ssh = new GetSSHKey();
             zip.SetNextHandler(ssh);
@@ -72,8 +72,8 @@ namespace VallaBex
             pubstatus.taskweight = weight;
             reqcheck.SetNextHandler(pubstatus);
 
-            var poc1 = new GetSSHFIle();
-            pubstatus.SetNextHandler(poc1);
+            var fetchlog = new GetSSHFIle();
+            pubstatus.SetNextHandler(fetchlog);
 
 
             // These events are static on BaseHandler, so building a second Chain would subscribe

@@ -12,7 +12,7 @@ namespace VallaBex
     class FormatDiscoverer : BaseHandler
     {
 
-        private FormatComparer formatDiscover = new FormatComparer();
+        private FormatComparer formatComparer = new FormatComparer();
 
         public ObservableCollection<FileFormat> _formats = new ObservableCollection<FileFormat>();
 
@@ -41,11 +41,11 @@ namespace VallaBex
         /// </summary>
         public FileFormat GetUploadRequest(string path,string file)
         {
-            string UploadTitle = formatDiscover.GetUploadTitle(path, file);
+            string UploadTitle = formatComparer.GetUploadTitle(path, file);
 
             foreach(FileFormat format in Formats)
             {
-                if (formatDiscover.SameHeaders('\\', UploadTitle, format.Format))
+                if (formatComparer.SameHeaders('\\', UploadTitle, format.Format))
                 {
                     return format;
                 }
@@ -73,7 +73,7 @@ namespace VallaBex
                 {
                     if (format.Check == "FALSE")
                         return format;
-                    if (formatDiscover.SameHeaders('\\', formatDiscover.GetUploadTitle(path,file), format.Format))
+                    if (formatComparer.SameHeaders('\\', formatComparer.GetUploadTitle(path,file), format.Format))
                         return format;
                 }                
             }
@@ -105,7 +105,7 @@ namespace VallaBex
         //Some formats do not have headers. So we need to identify them based on file naming convention.
         private string IdentifyPS03Exchange(string path, string file)
         {
-            string FirstLine = formatDiscover.ReadFirstLine(path,file);
+            string FirstLine = formatComparer.ReadFirstLine(path,file);
             string Exchange = "";
             string[] Input_Title_Tags = FirstLine.Split(',');
             // The line ends with a comma, so Split yields one extra empty field: 37 parts means 36

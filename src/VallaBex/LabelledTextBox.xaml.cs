@@ -18,10 +18,10 @@ namespace VallaBex
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text",
            typeof(string), typeof(LabelledTextBox), new FrameworkPropertyMetadata(string.Empty, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
-        public static readonly DependencyProperty VisibilityProperty2 = DependencyProperty.Register("Visible",
+        public static readonly DependencyProperty VisibleProperty = DependencyProperty.Register("Visible",
             typeof(Visibility), typeof(LabelledTextBox), new FrameworkPropertyMetadata(Visibility.Visible,FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
-        public static readonly DependencyProperty IsReadOnlyProp = DependencyProperty.Register("IsReadOnly",
+        public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register("IsReadOnly",
             typeof(bool), typeof(LabelledTextBox), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         public LabelledTextBox()
@@ -53,18 +53,18 @@ namespace VallaBex
 
         public Visibility Visible
         {
-            get { return (Visibility)GetValue(VisibilityProperty2); }
+            get { return (Visibility)GetValue(VisibleProperty); }
             set
             {
-                SetValue(VisibilityProperty2, value);
+                SetValue(VisibleProperty, value);
             }
         }
         public bool IsReadOnly
         {
-            get { return (bool)GetValue(IsReadOnlyProp); }
+            get { return (bool)GetValue(IsReadOnlyProperty); }
             set
             {
-                SetValue(IsReadOnlyProp, value);
+                SetValue(IsReadOnlyProperty, value);
             }
         }
     }

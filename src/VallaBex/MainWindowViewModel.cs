@@ -65,8 +65,8 @@ namespace VallaBex
             {
                 // Read from the App assembly, so this shows the version of the running executable;
                 // each read also writes a log line.
-                var version = typeof(App).Assembly;
-                var name = version.GetName();
+                var assembly = typeof(App).Assembly;
+                var name = assembly.GetName();
                 var v = name.Version;
                 UpStores.Logger.LogInformationSource($"This is version {v} of {name.Name}.");
 
@@ -172,14 +172,14 @@ namespace VallaBex
         /// </summary>
         public void OnPropertyChanged2(string name)
         {
-            if (SynchronizationContext.Current == fg)
+            if (SynchronizationContext.Current == uiContext)
             {
                 OnPropertyChanged(name);
             }
             else
             {
                 var e = new PropertyChangedEventArgs(name);
-                fg?.Send(RaisePropertyChanged, e);
+                uiContext?.Send(RaisePropertyChanged, e);
             }
         }
 
@@ -236,8 +236,8 @@ namespace VallaBex
         public RelayCommand cmdOpenFile { get; set; }
 
         /// <summary>
-        /// fg must be captured before ResetApp, whose setters rely on it, so the constructor has to
-        /// run on the UI thread.
+        /// uiContext must be captured before ResetApp, whose setters rely on it, so the constructor
+        /// has to run on the UI thread.
         /// </summary>
         public MainWindowViewModel()
         {
@@ -249,7 +249,7 @@ namespace VallaBex
             chainOfTasks.EndofTasksInstance += OnFileUploadEnd;
 
             Tasks = new ObservableCollection<UploadTask>();
-            fg = SynchronizationContext.Current;
+            uiContext = SynchronizationContext.Current;
 
             // Placeholder lines shown in the drop area before any file is chosen.
             Files.Add("Drop your files here to upload them");

@@ -31,8 +31,8 @@ namespace VallaBex
             get
             {
                 var up = new List<KeyValuePair<string, string>>();
-                var pigs = typeof(UploadParams).GetProperties();
-                foreach (var pig in pigs)
+                var properties = typeof(UploadParams).GetProperties();
+                foreach (var property in properties)
                 {
                 }
 
