@@ -197,7 +197,7 @@ namespace VallaBex
         {
             char delim = '|';
             if (Delimiter.Length > 0)
-                delim = Convert.ToChar(Delimiter[0]);
+                delim = Delimiter[0];
             FileFormat format = new FileFormat();
             format.Name = Name;
             format.Format = Format;

@@ -140,15 +140,13 @@ namespace VallaBex
         /// </summary>
         public void PublishFileUpdate(long rowno, long parseerrors, long omserrors)
         {
-            string Goods;
             var good = rowno - parseerrors - omserrors;
             if (good < 0) good = 0;
 
-            Goods = $"{good}";
             Warnings = parseerrors.ToString();
             Errors = (parseerrors + omserrors).ToString();
 
-            Good = Goods;
+            Good = $"{good}";
             OnPropertyChanged2("Warnings");
             OnPropertyChanged2("Errors");
             OnPropertyChanged2("Good");

@@ -264,10 +264,8 @@ namespace VallaBex
                 if(files.Length == 1)
                 {
                     var filename = Path.GetFileName(files[0]);
-                    CorpActFileType type = CorpActFileType.Unknown;
                     if (filename.StartsWith("F_PS03"))
                     {
-                        type = CorpActFileType.PS03;
                         fname = FindCAFiles(files[0]);
                     }
                 }
